@@ -1,0 +1,9 @@
+namespace MDPad
+{
+    public enum AppTheme
+    {
+        System,
+        Light,
+        Dark
+    }
+}
